@@ -19,27 +19,25 @@ namespace CalroVex.TmaViews.Converters
                 // A direct unbox, so a non-null value that is not a boxed ProbeTypeEnum throws
                 // InvalidCastException instead of falling through.
                 ProbeTypeEnum probeType = (ProbeTypeEnum)value;
-                // Always empty here, so appending it leaves every image path unchanged.
-                string additionalName = "";
 
                 // NoProbe and ParallelPlateRheometerProbe have no image and reach the empty-string
                 // return below.
                 switch (probeType)
                 {
                     case ProbeTypeEnum.ExpansionProbe:
-                        return new BitmapImage(new Uri("/ThermalResources;component/Images/expansion.png" + (additionalName), UriKind.Relative));
+                        return new BitmapImage(new Uri("/ThermalResources;component/Images/expansion.png", UriKind.Relative));
                      case ProbeTypeEnum.VolumetricProbe:
-                        return new BitmapImage(new Uri("/ThermalResources;component/Images/volumetric.png" + (additionalName), UriKind.Relative));
+                        return new BitmapImage(new Uri("/ThermalResources;component/Images/volumetric.png", UriKind.Relative));
                     case ProbeTypeEnum.FilmAndFiberProbe:
-                        return new BitmapImage(new Uri("/ThermalResources;component/Images/tension.png" + (additionalName), UriKind.Relative));
+                        return new BitmapImage(new Uri("/ThermalResources;component/Images/tension.png", UriKind.Relative));
                     case ProbeTypeEnum.FlexuralProbe:
-                        return new BitmapImage(new Uri("/ThermalResources;component/Images/3pt_bend.png" + (additionalName), UriKind.Relative));
+                        return new BitmapImage(new Uri("/ThermalResources;component/Images/3pt_bend.png", UriKind.Relative));
                     case ProbeTypeEnum.HemisphericalProbe:
-                        return new BitmapImage(new Uri("/ThermalResources;component/Images/hemispherical.png" + (additionalName), UriKind.Relative));
+                        return new BitmapImage(new Uri("/ThermalResources;component/Images/hemispherical.png", UriKind.Relative));
                     case ProbeTypeEnum.MacroexpansionProbe:
-                        return new BitmapImage(new Uri("/ThermalResources;component/Images/macro_expansion.png" + (additionalName), UriKind.Relative));
+                        return new BitmapImage(new Uri("/ThermalResources;component/Images/macro_expansion.png", UriKind.Relative));
                     case ProbeTypeEnum.PenetrationProbe:
-                        return new BitmapImage(new Uri("/ThermalResources;component/Images/penetration.png" + (additionalName), UriKind.Relative));
+                        return new BitmapImage(new Uri("/ThermalResources;component/Images/penetration.png", UriKind.Relative));
                 }
             }
 
