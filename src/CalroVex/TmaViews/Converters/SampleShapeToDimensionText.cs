@@ -2,8 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows.Data;
 using CalroVex.InstrumentSupport;
-
-using Properties = CalroVex.ThermalResources.Properties.Resources;
+using CalroVex.ThermalResources.Properties;
 
 namespace
     CalroVex.TmaViews.Converters
@@ -33,9 +32,9 @@ namespace
                             case SampleShapesEnum.ParallelepidShape:
                             case SampleShapesEnum.TubeHoleShape:
                             case SampleShapesEnum.BendingShape:
-                                return (Properties.Length);
+                                return (Resources.Length);
                             default:
-                                return (Properties.Thickness);
+                                return (Resources.Thickness);
                         }
                     // Second dimension is shape-specific; shapes not listed here show no label, so
                     // a newly added shape stays blank until handled.
@@ -44,17 +43,17 @@ namespace
                         {
                             case SampleShapesEnum.CircleShape:
                             case SampleShapesEnum.RodCylinder:
-                                return (Properties.Diameter);
+                                return (Resources.Diameter);
                             case SampleShapesEnum.ReactangleShape:
                             case SampleShapesEnum.ParallelepidShape:
-                                return (Properties.Width);
+                                return (Resources.Width);
                             case SampleShapesEnum.CircleShapeHole:
                             case SampleShapesEnum.TubeHoleShape:
-                                return (Properties.InnerDiameter);
+                                return (Resources.InnerDiameter);
                             case SampleShapesEnum.SpecifyArea:
-                                return (Properties.Area);
+                                return (Resources.Area);
                             case SampleShapesEnum.BendingShape:
-                                return (Properties.Moment);
+                                return (Resources.Moment);
                             default:
                                 return ("");
                         }
@@ -65,11 +64,11 @@ namespace
                         {
                             case SampleShapesEnum.CircleShapeHole:
                             case SampleShapesEnum.TubeHoleShape:
-                                return (Properties.OuterDiameter);
+                                return (Resources.OuterDiameter);
                             case SampleShapesEnum.ParallelepidShape:
-                                return (Properties.Thickness);
+                                return (Resources.Thickness);
                             case SampleShapesEnum.BendingShape:
-                                return (Properties.Area);
+                                return (Resources.Area);
                             default:
                                 return ("");
                         }
