@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Windows.Data;
+using CalroVex.InstrumentSupport;
 using CalroVex.ThermalResources.Properties;
 
 namespace CalroVex.TmaViews.Converters
@@ -19,25 +20,25 @@ namespace CalroVex.TmaViews.Converters
             {
                 switch((int)value)
                 {
-                    case 0: //Cylindrical
+                    case (int)SampleShapesEnum.Cylindrical:
                         return Resources.kTmaSampleShapeCyclindrical;
-                    case 1: // Generic
+                    case (int)SampleShapesEnum.Generic:
                         return Resources.kTmaSampleShapeGeneric;
                     // Codes 1 and 2 share one label, so the two generic shapes cannot be told
                     // apart by name.
-                    case 2: // Generic2
+                    case (int)SampleShapesEnum.Generic2:
                         return Resources.kTmaSampleShapeGeneric;
-                    case 3: // SampleShapeRectangular
+                    case (int)SampleShapesEnum.Rectangular:
                         return Resources.kTmaSampleShapeRectangular;
-                    case 4: // SampleShapeRing
+                    case (int)SampleShapesEnum.Ring:
                         return Resources.kTmaSampleShapeRing;
-                    case 5: // RoundDisk
+                    case (int)SampleShapesEnum.Round:
                         return Resources.kTmaSampleShapeRoundDisk;                       
-                    case 6: // SquareDisk
+                    case (int)SampleShapesEnum.Square:
                         return Resources.kTmaSampleShapeSquareDisk;                       
-                    case 7: // Tubular
+                    case (int)SampleShapesEnum.Tubular:
                         return Resources.kTmaSampleShapeTubular;                            
-                    case 8: //Unknown
+                    case (int)SampleShapesEnum.UnDetermined:
                         return Resources.Unknown;                            
                 }
             }
